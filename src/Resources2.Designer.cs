@@ -15,7 +15,15 @@ internal class Resources2
     internal static global::System.Resources.ResourceManager ResourceManager
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        get;
+        get
+        {
+            if (object.ReferenceEquals(resourceMan, null))
+            {
+                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WindowsFormsAppConverter.Resources2", typeof(Resources2).Assembly);
+                resourceMan = temp;
+            }
+            return resourceMan;
+        }
     }
 
     /// <summary>
@@ -25,8 +33,14 @@ internal class Resources2
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     internal static global::System.Globalization.CultureInfo Culture
     {
-        get;
-        set;
+        get
+        {
+            return resourceCulture;
+        }
+        set
+        {
+            resourceCulture = value;
+        }
     }
 
     /// <summary>
@@ -35,7 +49,11 @@ internal class Resources2
     internal static Bitmap LogoImage
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        get;
+        get
+        {
+            object obj = ResourceManager.GetObject("LogoImage", resourceCulture);
+            return ((Bitmap)(obj));
+        }
     }
 
     /// <summary>
@@ -44,6 +62,10 @@ internal class Resources2
     internal static Bitmap IconImage
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        get;
+        get
+        {
+            object obj = ResourceManager.GetObject("IconImage", resourceCulture);
+            return ((Bitmap)(obj));
+        }
     }
 }
