@@ -602,4 +602,26 @@ namespace WindowsFormsAppConverter
         Html = 4,
         Vcf = 5,
     }
+
+    internal static class Program
+    {
+        /// <summary>
+        /// The start: names the main window after the assembly, shows the splash until its timer
+        /// closes it, then runs the main window until it is closed.
+        /// </summary>
+        [System.STAThread]
+        private static void Main()
+        {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            System.Reflection.AssemblyName assemblyName = typeof(Program).Assembly.GetName();
+            MainForm.ProductName = assemblyName.Name;
+            MainForm.ProductVersion = assemblyName.Version.ToString();
+            using (SplashForm splash = new SplashForm())
+            {
+                splash.ShowDialog();
+            }
+            System.Windows.Forms.Application.Run(new MainForm());
+        }
+    }
 }

@@ -8,11 +8,29 @@ namespace WindowsFormsAppConverter.Properties
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
     internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
     {
-        private static Settings defaultInstance;
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
 
         public static Settings Default
         {
-            get;
+            get
+            {
+                return defaultInstance;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string Domains
+        {
+            get
+            {
+                return ((string)(this["Domains"]));
+            }
+            set
+            {
+                this["Domains"] = value;
+            }
         }
     }
 }
