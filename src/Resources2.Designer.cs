@@ -19,8 +19,7 @@ internal class Resources2
         {
             if (object.ReferenceEquals(resourceMan, null))
             {
-                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WindowsFormsAppConverter.Resources2", typeof(Resources2).Assembly);
-                resourceMan = temp;
+                resourceMan = new global::System.Resources.ResourceManager("WindowsFormsAppConverter.Resources2", typeof(Resources2).Assembly);
             }
             return resourceMan;
         }
@@ -51,8 +50,7 @@ internal class Resources2
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            object obj = ResourceManager.GetObject("LogoImage", resourceCulture);
-            return ((Bitmap)(obj));
+            return (Bitmap)ResourceManager.GetObject("LogoImage", resourceCulture);
         }
     }
 
@@ -64,8 +62,7 @@ internal class Resources2
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get
         {
-            object obj = ResourceManager.GetObject("IconImage", resourceCulture);
-            return ((Bitmap)(obj));
+            return (Bitmap)ResourceManager.GetObject("IconImage", resourceCulture);
         }
     }
 }

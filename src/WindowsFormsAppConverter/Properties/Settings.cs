@@ -8,7 +8,7 @@ namespace WindowsFormsAppConverter.Properties
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
     internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
     {
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        private static Settings defaultInstance = (Settings)Synchronized(new Settings());
 
         public static Settings Default
         {
@@ -25,7 +25,7 @@ namespace WindowsFormsAppConverter.Properties
         {
             get
             {
-                return ((string)(this["Domains"]));
+                return (string)this["Domains"];
             }
             set
             {
